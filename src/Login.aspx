@@ -1,0 +1,1 @@
+<%@ Page Title="Login " MasterPageFile="LoginMaster.master" %>
